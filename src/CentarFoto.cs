@@ -127,7 +127,6 @@ public class CentarFoto : MonoBehaviour {
 				if (pObject == "m99") Application.LoadLevel ("v99") ;
 				if (pObject == "m100") Application.LoadLevel ("v100") ;	
 				if (pObject == "m101") Application.LoadLevel ("v101");	
-				if (pObject == "m102") Application.LoadLevel("v102");
 				if (pObject == "m102") Application.LoadLevel ("v102");	
 				if (pObject == "m103") Application.LoadLevel ("v103") ;
 				if (pObject == "m104") Application.LoadLevel ("v104") ;
