@@ -98,7 +98,6 @@ public class FrameTests {
 	[Fact]
 	public void RollABallForceFollowsTheTilt() {
 		GameObject go = new GameObject("ball");
-		go.AddComponent<Collider>();
 		RollABall ball = go.AddComponent<RollABall>();
 		ball.speed = 10;
 		Time.deltaTime = 0.5f;
