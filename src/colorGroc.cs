@@ -19,7 +19,7 @@ public class colorGroc : MonoBehaviour {
 	{
 		
 		// Set again every frame, so other colour changes are overwritten each frame.
-		GetComponent<Renderer>().material.color = Color.black;
+		GetComponent<Renderer>().material.color = Color.yellow;
 	}
 	public void Main ()
 {

@@ -24,8 +24,8 @@ public class FrameTests {
 	}
 
 	[Fact]
-	public void ColorGrocPaintsBlackEachFrame() {
-		Assert.Equal(new[] { "color (0.0000, 0.0000, 0.0000, 1.0000)" }, Start.Run("colorGroc"));
+	public void ColorGrocPaintsYellowEachFrame() {
+		Assert.Equal(new[] { "color (1.0000, 0.9216, 0.0157, 1.0000)" }, Start.Run("colorGroc"));
 	}
 
 	[Fact]
