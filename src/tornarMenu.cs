@@ -12,9 +12,9 @@ public class tornarMenu : MonoBehaviour     {
 {
         if (gesture.pickObject)
         {
-            var tg = gesture.pickObject.name;
+            var objectName = gesture.pickObject.name;
             // Only an object named exactly W reacts, and the page opens outside the app.
-            if (tg == ("W"))  Application.OpenURL("http://www.heritage-portal.example");
+            if (objectName == "W")  Application.OpenURL("http://www.heritage-portal.example");
         }
      }
 
